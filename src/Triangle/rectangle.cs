@@ -13,6 +13,17 @@ namespace perirectangle.Triangle
         }
         public void AcceptInputs()
         {
+            double value;
+            Console.Write("Length ({0}): ", length);
+            if (double.TryParse(Console.ReadLine(), out value))
+            {
+                length = value;
+            }
+            Console.Write("Width ({0}): ", width);
+            if (double.TryParse(Console.ReadLine(), out value))
+            {
+                width = value;
+            }
         }
         public double CalculatePerimeter()
         {
@@ -21,9 +32,8 @@ namespace perirectangle.Triangle
         }
         public void DisplayResult()
         {
-            // The sides shown in this text are fixed and do not follow the constructor arguments.
-            Console.WriteLine("Perimeter of a Rectangle P=2(l + w):    (2*(5+8)");
-            Console.WriteLine("Width {0}", CalculatePerimeter());
+            Console.WriteLine("Perimeter of a Rectangle P=2(l + w):    (2*({0}+{1})", length, width);
+            Console.WriteLine("Perimeter {0}", CalculatePerimeter());
         }
 
         internal void ReadLine()
