@@ -6,11 +6,11 @@ namespace perirectangle
         {
             // The result of CalculatePerimeter is discarded here; DisplayResult computes it again,
             // so the call order does not affect output.
-            Triangle.rectangle get = new Triangle.rectangle(5, 8);
-            get.AcceptInputs();
-            get.CalculatePerimeter();
-            get.DisplayResult();
-            get.ReadLine();
+            Triangle.rectangle rectangle = new Triangle.rectangle(5, 8);
+            rectangle.AcceptInputs();
+            rectangle.CalculatePerimeter();
+            rectangle.DisplayResult();
+            rectangle.ReadLine();
         }
     }
 }
